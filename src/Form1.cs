@@ -358,7 +358,7 @@ namespace avrdudess
                 string Firm_Name = cmb_SelFirm.Text;
                 // The bundled path is wrapped in quotes so that a base folder containing spaces
                 // stays one argument to avrdude.
-                file = '\"' + MakePath(Firm_Name) + '\"';
+                file = '\"' + MakePath(Firm_Name).Replace('\\', Path.DirectorySeparatorChar) + '\"';
             }
 
             // Get chip name
