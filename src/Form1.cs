@@ -278,7 +278,7 @@ namespace avrdudess
             // device-manager COM name get a description appended.
             portname = System.IO.Ports.SerialPort.GetPortNames();
 
-            for (int j = 0; j < connect_count2; j++)
+            for (int j = 0; j < portname.Length; j++)
             {
                 for (int k = 0; k < connect_count2; k++)
                 {
