@@ -17,6 +17,7 @@ namespace avrdudess.Tests
                 window.SwitchMode();
                 List<string> statuses = Statuses(window);
                 window.Click("but_Upload");
+                // A second in which a started process would show in the status.
                 Window.WaitFor(() => false, 1);
 
                 string n = Environment.NewLine;
