@@ -351,7 +351,7 @@ namespace avrdudess
             }
             else if (cmb_SelFirm.Text == "- Custom Firmware")
             {
-                file = txtFlashFile.Text;
+                file = '\"' + txtFlashFile.Text + '\"';
             }
             else
             {

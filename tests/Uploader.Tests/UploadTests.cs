@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -28,14 +29,17 @@ namespace avrdudess.Tests
         }
 
         [Fact]
-        public void Dropped_firmware_uploads_to_the_port_picked_after_Search()
+        public void Dropped_firmware_from_a_folder_with_a_space_uploads_to_the_port_picked_after_Search()
         {
+            string dropped = Window.Folder + "my firmware/Fade.hex";
+            Directory.CreateDirectory(Path.GetDirectoryName(dropped));
+            File.Copy(Firmware, dropped, true);
             using (new Board(Board.Atmega328p))
             using (Window window = new Window())
             {
                 window.SwitchMode();
                 window.Get<ComboBox>("cmb_SetBoard").Text = "Linky";
-                window.Drop(Firmware);
+                window.Drop(dropped);
                 Assert.Equal(new[] { "Uploading...", "Ready" }, Upload(window));
                 Assert.Contains("bytes of flash verified", window.Console);
             }
