@@ -65,14 +65,21 @@ namespace avrdudess.Tests
         }
 
         [Fact]
-        public void Search_lists_every_system_port_when_the_device_manager_has_more_COM_entries()
+        public void Search_lists_every_system_port_whether_the_device_manager_has_more_COM_entries_or_fewer()
         {
-            string[] ports = SerialPort.GetPortNames();
-            File.WriteAllLines(Devices, Enumerable.Range(1, ports.Length + 2).Select(n => "Win32_PnPEntity\tUSB Serial Port (COM" + n + ")"));
+            using (new Board(Board.Silent))
             using (Window window = new Window())
             {
+                string[] ports = SerialPort.GetPortNames();
+                File.WriteAllLines(Devices, Enumerable.Range(1, ports.Length + 2).Select(n => "Win32_PnPEntity\tUSB Serial Port (COM" + n + ")"));
                 window.Click("but_SearchPort");
                 Assert.Equal(ports, window.Get<ListBox>("list_Portlist").Items.Cast<string>());
+
+                // One entry, naming the last system port: that port still gets its description.
+                string last = ports[ports.Length - 1];
+                File.WriteAllLines(Devices, new[] { "Win32_PnPEntity\tUSB Serial Port (COM9) (" + last + ")" });
+                window.Click("but_SearchPort");
+                Assert.Equal(last + "\tUSB Serial Port (COM9) ", window.Get<ListBox>("list_Portlist").Items.Cast<string>().Last());
             }
         }
     }
