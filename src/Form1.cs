@@ -1006,7 +1006,7 @@ namespace avrdudess
                     Process.Start(File_path + "\\" + See_Dir + "\\" + See_Dir_Exe);
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         /// <summary>
@@ -1259,7 +1259,7 @@ namespace avrdudess
                 Process.Start(File_path + "\\" + See_Dir + "\\" + See_Dir_Exe);
 
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
 
@@ -1275,7 +1275,7 @@ namespace avrdudess
                 Process.Start(myProcessStartInfo);
 
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         #endregion
 
